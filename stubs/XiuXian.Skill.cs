@@ -1,4 +1,4 @@
-// Stand-in for the game's XiuXian.Skill API (the game is the host): only what Cal calls.
+// Stand-in for the game's XiuXian.Skill API: only what Cal calls.
 namespace XiuXian.Skill;
 
 public interface ICalSkillDamage { }
